@@ -21,12 +21,13 @@ namespace RalteRio
             var written = new config { dbname = "db", dbserver = "srv", sharelocation = "share", user = "ann", reattach = 3 };
             var text = new StringWriter();
             Serializer.Serialize(text, written);
+            var xml = text.ToString();
 
-            var root = XDocument.Parse(text.ToString()).Root;
+            var root = XDocument.Parse(xml).Root;
             Assert.Equal("config", root.Name.LocalName);
             Assert.Equal("", root.Name.NamespaceName);
 
-            var read = Read(text.ToString());
+            var read = Read(xml);
             Assert.Equal(("db", "srv", "share", "ann", 3), (read.dbname, read.dbserver, read.sharelocation, read.user, read.reattach));
         }
 
